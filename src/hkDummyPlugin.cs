@@ -58,8 +58,6 @@ namespace LanroRen
 			if (result != null)
 				return result;
 
-			base.OnMessage(sender, message, parm1, parm2, parm3);
-
 			// Reached only when the base returned null.
 			return null;
 		}
